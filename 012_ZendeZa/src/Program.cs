@@ -5,7 +5,7 @@ namespace ZendeZa
 {
     class Program
     {
-        static string[] fajl = File.ReadAllLines(@"C:\\nev.txt");
+        static string[] fajl = File.ReadAllLines("nev.txt");
         /// <summary>
         /// Sized from fajl, so it must be declared after it; static initializers run in textual
         /// order.
