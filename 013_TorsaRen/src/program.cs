@@ -145,7 +145,7 @@ namespace TorsaRen
                     case 4:
                         ma = Math.Round(Math.Sqrt(3) * a / 2,2);
                         Ta= Math.Round(a * ma / 2,2);
-                        M = Math.Round(24 * ma / (Math.Pow(a,2)*Math.Sqrt(3)),2);
+                        M = Math.Round(3 * V / Ta,2);
                         mo = Math.Round(Math.Sqrt(Math.Pow(M,2)+(3*Math.Pow(a,2)/16)),2);
                         A= Math.Round(Ta + sokszog*(a*mo/2),2);
                         o = Math.Round(Math.Sqrt(Math.Pow(a,2)/4+Math.Pow(mo,2)),2);
@@ -158,7 +158,7 @@ namespace TorsaRen
                         ma = Math.Round(Math.Sqrt(3) * a / 2,2);
                         Ta = Math.Round(a * ma / 2,2);
                         mo = Math.Round(2 * (A - Ta) / (3 * a),2);
-                        M = Math.Round(24 * ma / (Math.Pow(a,2)*Math.Sqrt(3)),2);
+                        M = Math.Round(Math.Sqrt(Math.Pow(mo,2)-Math.Pow(ma,2)/4),2);
                         o = Math.Round(Math.Sqrt(Math.Pow(a,2)/4+Math.Pow(mo,2)),2);
                         alfa = Math.Round(180*Math.Atan(2*M/ma)/Math.PI,2);
                         V = Math.Round(Ta * M / 3, 2);
@@ -166,14 +166,23 @@ namespace TorsaRen
                         Console.WriteLine("A gúla térfogata: {0}.", V);
                         Console.WriteLine("A gúla egyéb adatai: ma= {0}, Ta= {1}, mo= {2}, M= {3}, alfa= {4}, o= {5}.", ma, Ta, mo, M, alfa, o);
                         break;
-                    // tipus 6 (M and o known) has an empty case, so nothing is printed for it.
                     case 6:
-                        // The break exits the switch without output.
+                        // o² = M² + (ma/2)² + a²/4 = M² + 7a²/16, solved for a.
+                        a = Math.Round(Math.Sqrt(16 * (Math.Pow(o,2) - Math.Pow(M,2)) / 7),2);
+                        ma = Math.Round(Math.Sqrt(3) * a / 2,2);
+                        Ta = Math.Round(a * ma / 2,2);
+                        mo = Math.Round(Math.Sqrt(Math.Pow(M,2)+3*Math.Pow(a,2)/16),2);
+                        alfa = Math.Round(180*Math.Atan(2*M/ma)/Math.PI,2);
+                        A = Math.Round(Ta + sokszog*(a*mo/2),2);
+                        V = Math.Round(Ta * M / 3, 2);
+
+                        Console.WriteLine("A felszíne: {0}, a térfogata: {1}.", A, V);
+                        Console.WriteLine("A gúla egyéb adatai: ma= {0}, Ta= {1}, mo= {2}, a= {3}, alfa= {4}.", ma, Ta, mo, a, alfa);
                         break;
                     case 7:
                         ma = Math.Round(Math.Sqrt(3) * a / 2,2);
                         Ta = Math.Round(a * ma / 2,2);
-                        M = Math.Round(Math.Sin(alfa*Math.PI/180)*ma/2,2);
+                        M = Math.Round(Math.Tan(alfa*Math.PI/180)*ma/2,2);
                         mo = Math.Round(Math.Sqrt(Math.Pow(M,2)+3*Math.Pow(a,2)/16),2);
                         o = Math.Round(Math.Sqrt(Math.Pow(a,2)/4+Math.Pow(mo,2)),2);
                         A = Math.Round(Ta + sokszog*(a*mo/2),2);
