@@ -11,8 +11,8 @@ namespace Programs.Tests
         // The triangle base asks a, M, o, alfa, ma, mo, V, A; the square base a, M, o, alfa, mo, Ta, V, A.
         static readonly Dictionary<string, double> Triangle = new Dictionary<string, double>
         {
-            ["a"] = 6, ["M"] = 4, ["ma"] = 5.2, ["Ta"] = 15.6, ["mo"] = 4.77, ["o"] = 5.63,
-            ["alfa"] = 56.98, ["A"] = 58.53, ["V"] = 20.8,
+            ["a"] = 6, ["M"] = 4, ["ma"] = 5.2, ["Ta"] = 15.6, ["mo"] = 4.36, ["o"] = 5.29,
+            ["alfa"] = 66.57, ["A"] = 54.84, ["V"] = 20.8,
         };
 
         static readonly Dictionary<string, double> Square = new Dictionary<string, double>
@@ -46,10 +46,18 @@ namespace Programs.Tests
         }
 
         [Theory]
+        [InlineData("6", "0", "5.29", "0", "0", "0", "0", "0")]   // tipus 2: a and o
+        [InlineData("0", "4", "0", "66.57", "0", "0", "0", "0")]  // tipus 3: M and alfa
         [InlineData("6", "0", "0", "0", "0", "0", "20.8", "0")]   // tipus 4: a and V
-        [InlineData("6", "0", "0", "0", "0", "0", "0", "58.53")]  // tipus 5: a and A
-        [InlineData("0", "4", "5.63", "0", "0", "0", "0", "0")]   // tipus 6: M and o
-        [InlineData("6", "0", "0", "56.98", "0", "0", "0", "0")]  // tipus 7: a and alfa
+        [InlineData("6", "0", "0", "0", "0", "0", "0", "54.84")]  // tipus 5: a and A
+        [InlineData("0", "4", "5.29", "0", "0", "0", "0", "0")]   // tipus 6: M and o
+        [InlineData("6", "0", "0", "66.57", "0", "0", "0", "0")]  // tipus 7: a and alfa
+        [InlineData("6", "0", "0", "0", "0", "4.36", "0", "0")]   // tipus 8: a and mo
+        [InlineData("0", "4", "0", "0", "0", "4.36", "0", "0")]   // tipus 9: M and mo
+        [InlineData("0", "0", "5.29", "0", "0", "4.36", "0", "0")] // tipus 10: o and mo
+        [InlineData("0", "0", "0", "66.57", "0", "4.36", "0", "0")] // tipus 11: alfa and mo
+        [InlineData("0", "0", "0", "0", "0", "4.36", "0", "54.84")] // tipus 12: mo and A
+        [InlineData("0", "0", "0", "0", "5.2", "4.36", "0", "0")]  // tipus 13: ma and mo
         public void TorsaRen_gives_back_the_triangle_base_pyramid_from_other_pairs(params string[] values)
         {
             AssertPyramid(Triangle, ConsoleRun.Run("013_TorsaRen", values.Prepend("3").ToArray()), 0.15);

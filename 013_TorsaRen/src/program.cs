@@ -102,14 +102,14 @@ namespace TorsaRen
                         ma = Math.Round(Math.Sqrt(Math.Pow(a,2)-(Math.Pow(a,2)/4)),2);
                         Ta = Math.Round(a * ma / 2, 2);
                         V = Math.Round(Ta * M / 3, 2);
-                        mo = Math.Round(Math.Sqrt(Math.Pow(M,2)+(3*(Math.Pow(a,2))/16)),2);
+                        mo = Math.Round(Math.Sqrt(Math.Pow(M,2)+(Math.Pow(a,2)/12)),2);
                         // The surface area is the base plus sokszog congruent side faces, each a
                         // triangle with base a and height mo.
                         A = Math.Round(Ta + sokszog*(a*mo/2),2);
                         o = Math.Round(Math.Sqrt(Math.Pow(a,2)/4+Math.Pow(mo,2)),2);
                         // Angles are read and printed in degrees. 180/π converts the radian result
                         // of Math.Atan, Math.Asin or Math.Acos into degrees.
-                        alfa = Math.Round(180*Math.Atan(2*M/ma)/Math.PI,2);
+                        alfa = Math.Round(180*Math.Atan(3*M/ma)/Math.PI,2);
                         
                         Console.WriteLine("A felszíne: {0}, a térfogata: {1}.", A, V);
                         Console.WriteLine("A gúla egyéb adatai: ma= {0}, Ta= {1}, mo= {2}, o= {3}, alfa= {4}.", ma, Ta, mo, o, alfa);
@@ -118,7 +118,7 @@ namespace TorsaRen
                         ma = Math.Round(Math.Sqrt(Math.Pow(a,2)-a/2*(a/2)),2);
                         mo = Math.Round(Math.Sqrt(Math.Pow(o,2)-Math.Pow(a,2)/4),2);
                         Ta = Math.Round(a * ma / 2, 2);
-                        M = Math.Round(Math.Sqrt(Math.Pow(mo,2)-Math.Pow(ma,2)/4),2);
+                        M = Math.Round(Math.Sqrt(Math.Pow(mo,2)-Math.Pow(ma,2)/9),2);
                         V = Math.Round(Ta * M / 3, 2);
                         A = Math.Round(Ta + sokszog*(a*mo/2),2);
                         alfa = Math.Round(180*Math.Asin(M/mo)/Math.PI,2);
@@ -131,7 +131,7 @@ namespace TorsaRen
                         // Math.Tan, which expect radians. An alfa of 90 makes the tangent huge and
                         // drives ma toward zero.
                         mo = Math.Round(M / Math.Sin(alfa * Math.PI / 180),2);
-                        ma = Math.Round(2*M/Math.Tan(alfa*Math.PI/180),2);
+                        ma = Math.Round(3*M/Math.Tan(alfa*Math.PI/180),2);
                         // The equilateral-triangle relation ma = a·√3/2, solved for a.
                         a = Math.Round(2 * ma / Math.Sqrt(3),2);
                         Ta = Math.Round(a * ma / 2, 2);
@@ -146,10 +146,10 @@ namespace TorsaRen
                         ma = Math.Round(Math.Sqrt(3) * a / 2,2);
                         Ta= Math.Round(a * ma / 2,2);
                         M = Math.Round(3 * V / Ta,2);
-                        mo = Math.Round(Math.Sqrt(Math.Pow(M,2)+(3*Math.Pow(a,2)/16)),2);
+                        mo = Math.Round(Math.Sqrt(Math.Pow(M,2)+(Math.Pow(a,2)/12)),2);
                         A= Math.Round(Ta + sokszog*(a*mo/2),2);
                         o = Math.Round(Math.Sqrt(Math.Pow(a,2)/4+Math.Pow(mo,2)),2);
-                        alfa = Math.Round(180*Math.Atan(2*M/ma)/Math.PI,2);
+                        alfa = Math.Round(180*Math.Atan(3*M/ma)/Math.PI,2);
 
                         Console.WriteLine("A felszíne: {0}.", A);
                         Console.WriteLine("A gúla egyéb adatai: ma= {0}, Ta= {1}, mo= {2}, M= {3}, alfa= {4}, o= {5}.", ma, Ta, mo, M, alfa, o);
@@ -158,21 +158,21 @@ namespace TorsaRen
                         ma = Math.Round(Math.Sqrt(3) * a / 2,2);
                         Ta = Math.Round(a * ma / 2,2);
                         mo = Math.Round(2 * (A - Ta) / (3 * a),2);
-                        M = Math.Round(Math.Sqrt(Math.Pow(mo,2)-Math.Pow(ma,2)/4),2);
+                        M = Math.Round(Math.Sqrt(Math.Pow(mo,2)-Math.Pow(ma,2)/9),2);
                         o = Math.Round(Math.Sqrt(Math.Pow(a,2)/4+Math.Pow(mo,2)),2);
-                        alfa = Math.Round(180*Math.Atan(2*M/ma)/Math.PI,2);
+                        alfa = Math.Round(180*Math.Atan(3*M/ma)/Math.PI,2);
                         V = Math.Round(Ta * M / 3, 2);
 
                         Console.WriteLine("A gúla térfogata: {0}.", V);
                         Console.WriteLine("A gúla egyéb adatai: ma= {0}, Ta= {1}, mo= {2}, M= {3}, alfa= {4}, o= {5}.", ma, Ta, mo, M, alfa, o);
                         break;
                     case 6:
-                        // o² = M² + (ma/2)² + a²/4 = M² + 7a²/16, solved for a.
-                        a = Math.Round(Math.Sqrt(16 * (Math.Pow(o,2) - Math.Pow(M,2)) / 7),2);
+                        // o² = M² + (ma/3)² + a²/4 = M² + a²/3, solved for a.
+                        a = Math.Round(Math.Sqrt(3 * (Math.Pow(o,2) - Math.Pow(M,2))),2);
                         ma = Math.Round(Math.Sqrt(3) * a / 2,2);
                         Ta = Math.Round(a * ma / 2,2);
-                        mo = Math.Round(Math.Sqrt(Math.Pow(M,2)+3*Math.Pow(a,2)/16),2);
-                        alfa = Math.Round(180*Math.Atan(2*M/ma)/Math.PI,2);
+                        mo = Math.Round(Math.Sqrt(Math.Pow(M,2)+Math.Pow(a,2)/12),2);
+                        alfa = Math.Round(180*Math.Atan(3*M/ma)/Math.PI,2);
                         A = Math.Round(Ta + sokszog*(a*mo/2),2);
                         V = Math.Round(Ta * M / 3, 2);
 
@@ -182,8 +182,8 @@ namespace TorsaRen
                     case 7:
                         ma = Math.Round(Math.Sqrt(3) * a / 2,2);
                         Ta = Math.Round(a * ma / 2,2);
-                        M = Math.Round(Math.Tan(alfa*Math.PI/180)*ma/2,2);
-                        mo = Math.Round(Math.Sqrt(Math.Pow(M,2)+3*Math.Pow(a,2)/16),2);
+                        M = Math.Round(Math.Tan(alfa*Math.PI/180)*ma/3,2);
+                        mo = Math.Round(Math.Sqrt(Math.Pow(M,2)+Math.Pow(a,2)/12),2);
                         o = Math.Round(Math.Sqrt(Math.Pow(a,2)/4+Math.Pow(mo,2)),2);
                         A = Math.Round(Ta + sokszog*(a*mo/2),2);
                         V = Math.Round(Ta * M / 3, 2);
@@ -197,10 +197,10 @@ namespace TorsaRen
                         o = Math.Round(Math.Sqrt(Math.Pow(a,2)/4+Math.Pow(mo,2)),2);
                         ma = Math.Round(Math.Sqrt(3)*a/2,2);
                         Ta = Math.Round(Math.Pow(a,2)*Math.Sqrt(3)/4,2);
-                        // Math.Sqrt returns NaN when mo² − ma²/4 is negative, meaning mo is too
+                        // Math.Sqrt returns NaN when mo² − ma²/9 is negative, meaning mo is too
                         // short for the given base. The NaN then spreads into alfa and V and is
                         // printed as is.
-                        M = Math.Round(Math.Sqrt(Math.Pow(mo,2)-Math.Pow(ma,2)/4),2);
+                        M = Math.Round(Math.Sqrt(Math.Pow(mo,2)-Math.Pow(ma,2)/9),2);
                         alfa = Math.Round(180*Math.Asin(M/mo)/Math.PI,2);
                         A = Math.Round(Ta + sokszog*(a*mo)/2,2);
                         V = Math.Round(Ta * M / 3, 2);
@@ -209,9 +209,9 @@ namespace TorsaRen
                         Console.WriteLine("A gúla egyéb adatai: ma= {0}, Ta= {1}, alfa= {2}, M= {3}, o= {4}.", ma, Ta, alfa, M, o);
                         break;
                     case 9:
-                        // mo² = M² + (ma/2)², so ma = sqrt(4·(mo² − M²)). This needs mo > M, or
+                        // mo² = M² + (ma/3)², so ma = sqrt(9·(mo² − M²)). This needs mo > M, or
                         // the result is NaN.
-                        ma=Math.Round(Math.Sqrt(4*(mo*mo-M*M)),2);
+                        ma=Math.Round(Math.Sqrt(9*(mo*mo-M*M)),2);
                         a=Math.Round(2*ma/Math.Sqrt(3),2);
                         Ta= Math.Round(Math.Pow(a,2)*Math.Sqrt(3)/4,2);
                         o = Math.Round(Math.Sqrt(Math.Pow(a,2)/4+Math.Pow(mo,2)),2);
@@ -228,7 +228,7 @@ namespace TorsaRen
                         a=Math.Round(Math.Sqrt(4*(Math.Pow(o,2)-Math.Pow(mo,2))),2);
                         ma=Math.Round(Math.Sqrt(3)*a/2,2);
                         Ta=Math.Round(Math.Pow(a,2)*Math.Sqrt(3)/4,2);
-                        M = Math.Round(Math.Sqrt(Math.Pow(mo,2)-Math.Pow(ma,2)/4),2);
+                        M = Math.Round(Math.Sqrt(Math.Pow(mo,2)-Math.Pow(ma,2)/9),2);
                         alfa=Math.Round(180*Math.Asin(M/mo)/Math.PI,2);
                         A= Math.Round(Ta+sokszog*(a*mo)/2,2);
                         V = Math.Round(Ta * M/ 3, 2);
@@ -238,7 +238,7 @@ namespace TorsaRen
                         break;
                     case 11:
                         M = Math.Round(mo * Math.Sin(alfa * Math.PI / 180), 2);
-                        ma = Math.Round(2*Math.Cos(alfa*Math.PI/180)*mo,2);
+                        ma = Math.Round(3*Math.Cos(alfa*Math.PI/180)*mo,2);
                         a = Math.Round(Math.Sqrt(4 * Math.Pow(ma, 2)/3),2);
                         Ta = Math.Round(Math.Pow(a, 2) * Math.Sqrt(3) / 4, 2);
                         o = Math.Round(Math.Sqrt(Math.Pow(a,2)/4+Math.Pow(mo,2)),2);
@@ -258,7 +258,7 @@ namespace TorsaRen
                         a = Math.Round((-2*sokszog*mo+n)/(2*Math.Sqrt(3)),2);
                         ma = Math.Round(Math.Sqrt(3)*a/2,2);
                         Ta = Math.Round(Math.Pow(a,2)*Math.Sqrt(3)/4,2);
-                        M = Math.Round(Math.Sqrt(Math.Pow(mo,2)-Math.Pow(ma,2)/4),2);
+                        M = Math.Round(Math.Sqrt(Math.Pow(mo,2)-Math.Pow(ma,2)/9),2);
                         o = Math.Round(Math.Sqrt(Math.Pow(a,2)/4+Math.Pow(mo,2)),2);
                         V = Math.Round(Ta * M/ 3, 2);
                         alfa=Math.Round(180*Math.Asin(M/mo)/Math.PI,2);
@@ -267,14 +267,14 @@ namespace TorsaRen
                         Console.WriteLine("A gúla egyéb adatai: ma= {0}, Ta= {1}, o= {2}, a= {3}, M= {4}, alfa={5}.", ma, Ta, o, a, M, alfa);
                         break;
                     case 13:
-                        M=Math.Round(Math.Sqrt(Math.Pow(mo,2)-Math.Pow(ma,2)/4),2);
+                        M=Math.Round(Math.Sqrt(Math.Pow(mo,2)-Math.Pow(ma,2)/9),2);
                         a= Math.Round(2*ma/Math.Sqrt(3),2);
                         Ta= Math.Round(Math.Pow(a,2)*Math.Sqrt(3)/4,2);
                         o=Math.Round(Math.Sqrt(Math.Pow(a,2)/4+Math.Pow(mo,2)),2);
-                        // cos(alfa) = (ma/2)/mo. Here ma/2 is a distance from the foot of the
+                        // cos(alfa) = (ma/3)/mo. Here ma/3 is a distance from the foot of the
                         // height to the base edge, taken in the same way as in the M formula
                         // above.
-                        alfa=Math.Round(180*Math.Acos(ma/2/mo)/Math.PI,2);
+                        alfa=Math.Round(180*Math.Acos(ma/3/mo)/Math.PI,2);
                         A=Math.Round(Ta + sokszog*(a*mo)/2,2);
                         V = Math.Round(Ta * M / 3, 2);
 
@@ -348,8 +348,8 @@ namespace TorsaRen
                 if (A != 0 && Ta != 0)
                     tipus = 18;
                 // As in the triangle branch, the last true test wins. For example, a, M and Ta all
-                // given selects tipus 11, not 1. A tipus of 0 matches no case, and because this
-                // switch has no default, nothing is printed.
+                // given selects tipus 11, not 1. A tipus of 0 matches no case and falls to the
+                // default message.
                 if (mo != 0 && Ta != 0)
                     tipus = 19;
 
@@ -583,6 +583,9 @@ namespace TorsaRen
 
                         Console.WriteLine("A térfogata: {0}, felszíne: {1}.", V, A);
                         Console.WriteLine("A gúla egyéb adatai: a= {0}, o= {1}, alfa= {2}, M={3}.", a, o, alfa, M);
+                        break;
+                    default:
+                        Console.WriteLine("A megadott paraméterekkel az adatok nem számolhatók ki! Próbáld újra!");
                         break;
                 }
             }
