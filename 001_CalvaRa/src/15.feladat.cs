@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Numerics;
 
 namespace CalvaRa
 {
@@ -9,8 +10,8 @@ namespace CalvaRa
         {
             //Deklarálom a változókat
             int nums = 0;
-            List<int> fibSor = new List<int>();
-            int a = 0, b = 1, c = 0;
+            List<BigInteger> fibSor = new List<BigInteger>();
+            BigInteger a = 0, b = 1, c = 0;
 
             //Bemenet
             Console.WriteLine("A progam a fibonacci számokat írja ki!");
@@ -34,7 +35,7 @@ namespace CalvaRa
                 while (nums > 0) //2. feladatrész
                 {
                     // a and b hold the last two terms. From 0 and 1 the first pass adds 1, giving
-                    // 0, 1, 1. An int wraps silently after the 47th term.
+                    // 0, 1, 1. BigInteger keeps terms past the 47th exact, where an int would wrap.
                     c = a;
                     a = b;
                     b += c;
@@ -43,7 +44,7 @@ namespace CalvaRa
                 }
 
 
-                foreach (int seq in fibSor)  //3. feladatrész
+                foreach (BigInteger seq in fibSor)  //3. feladatrész
                 {
                     // Every term, including the last, is followed by ", ".
                     Console.Write("{0}, ", seq);

@@ -1,4 +1,5 @@
 using System;
+using System.Numerics;
 
 namespace CaltaTo
 {
@@ -8,7 +9,7 @@ namespace CaltaTo
         {
             int Szam = 0;
             // Starts at 1, so zero or negative input skips the loop and prints 1.
-            int Fakt = 1;
+            BigInteger Fakt = 1;
             Console.WriteLine("A program a felhasználó által megadott szám faktoriálisát számolja ki!");
             // int.Parse throws on empty or non-numeric input.
             Szam = int.Parse(Console.ReadLine());
