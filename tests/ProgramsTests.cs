@@ -24,10 +24,12 @@ namespace Programs.Tests
             return Numbers(lines[at + 1], "");
         }
 
-        [Fact]
-        public void CalvaRa_prints_the_requested_number_of_fibonacci_terms()
+        [Theory]
+        [InlineData("7", "\n0, 1, 1, 2, 3, 5, 8, ")]
+        [InlineData("50", ", 1836311903, 2971215073, 4807526976, 7778742049, ")]
+        public void CalvaRa_prints_the_requested_number_of_fibonacci_terms(string count, string expected)
         {
-            Assert.EndsWith("\n0, 1, 1, 2, 3, 5, 8, ", Run("001_CalvaRa", "7"));
+            Assert.EndsWith(expected, Run("001_CalvaRa", count));
         }
 
         [Fact]
@@ -191,8 +193,8 @@ namespace Programs.Tests
         [Theory]
         [InlineData("4", "A szám osztható kettővel, tehát páros!")]
         [InlineData("-3", "A szám nem osztható kettővel, tehát páratlan!")]
-        [InlineData("0", "A szám nem páros és nem páratlan!")]
-        public void ZenviTia_tells_even_odd_or_zero(string number, string expected)
+        [InlineData("0", "A szám osztható kettővel, tehát páros!")]
+        public void ZenviTia_tells_even_or_odd(string number, string expected)
         {
             Assert.Contains(expected, Run("017_ZenviTia", number));
         }
@@ -253,10 +255,12 @@ namespace Programs.Tests
             Assert.Contains("A közbezárt szög: 0.28 radián, 16.26 fok", output);
         }
 
-        [Fact]
-        public void CaltaTo_022_computes_a_factorial()
+        [Theory]
+        [InlineData("5", "5!= 120")]
+        [InlineData("13", "13!= 6227020800")]
+        public void CaltaTo_022_computes_a_factorial(string number, string expected)
         {
-            Assert.Contains("5!= 120", Run("022_CaltaTo", "5"));
+            Assert.Contains(expected, Run("022_CaltaTo", number));
         }
 
         [Theory]

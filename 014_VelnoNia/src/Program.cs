@@ -8,20 +8,21 @@ namespace VelnoNia
     {
 
         /// <summary>
-        /// Returns the divisors of a in ascending order: 1, then every i from 2 to a/2, then a
-        /// itself. For 12 this gives 1, 2, 3, 4, 6, 12.
+        /// Returns the divisors of |a| in ascending order: 1, then every i from 2 to |a|/2, then |a|
+        /// itself unless it is 1. For 12 and -12 this gives 1, 2, 3, 4, 6, 12.
         /// </summary>
         static List<int> osztok(int a)
         {
             List<int> lista = new List<int>();
             int oszto = 0;
+            a = Math.Abs(a);
             lista.Add(1);
             for (int i = 2; i < a / 2 + 1; i++)
             {
                 if (a % i == 0)
                     lista.Add(i);
             }
-            lista.Add(a);
+            if (a != 1) lista.Add(a);
             return lista;
         }
 
@@ -71,7 +72,7 @@ namespace VelnoNia
             Console.WriteLine();
             // The product and division run in int before widening to double. For 4 and 6: 24 / 2 =
             // 12.
-            tobb = a * b / kozos;
+            tobb = Math.Abs(a * b) / kozos;
             Console.WriteLine("A {0} és {1} szám legkisebb közös többszöröse: {2}",a,b, tobb);
             Console.ReadKey(); 
 

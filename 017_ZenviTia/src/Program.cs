@@ -6,7 +6,6 @@ namespace ZenviTia
     {
         static void Main(string[] args)
         {
-            // Zero is reported as neither even nor odd below.
             int szam = 0;
 
             //A felszólítás illetve leírás, hogy a felhasználó tisztában legyen azzal, hogy mit csinál a feladat.
@@ -27,7 +26,7 @@ namespace ZenviTia
                     Console.WriteLine("A szám nem osztható kettővel, tehát páratlan!");
             }
             //Az eredmény vizualizálása, hogy a felhasználó kompetens legyen a kimenet megértéséhez a következők szerint.
-            else Console.WriteLine("A szám nem páros és nem páratlan!");
+            else Console.WriteLine("A szám osztható kettővel, tehát páros!");
             
             // Keeps the console window open until a key is pressed, so the result stays readable.
             Console.ReadKey();

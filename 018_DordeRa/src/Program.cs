@@ -17,9 +17,10 @@ namespace DordeRa
             Console.WriteLine("Add meg, hogy a számokat mely zárt intervallumból vegyük! Először az alsó, majd a felső határt!");
             tol = Convert.ToInt16(Console.ReadLine());
             ig = Convert.ToInt16(Console.ReadLine());
-            // db counts only accepted values, so the range from tol to ig must hold at least hossz
-            // distinct numbers for this loop to finish.
-            while (db < hossz)
+            if (tol > ig) { int csere = tol; tol = ig; ig = csere; }
+            // db counts only accepted values, so the loop also ends once every number from tol to
+            // ig is drawn.
+            while (db < hossz && db < ig - tol + 1)
             {
                 // Next excludes its upper bound, so ig + 1 makes the range closed: tol 1, ig 5
                 // draws from 1 to 5.

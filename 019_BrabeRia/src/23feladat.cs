@@ -45,7 +45,8 @@ namespace BrabeRia
             // and 5 with centres 8 apart gives 8 == 3+5, so they touch. The check uses exact
             // double equality, which holds for inputs like a 3-4-5 triangle whose square root is
             // exact.
-            if (tav <= kor1.sugar + kor2.sugar && tav >= Math.Abs(kor1.sugar - kor2.sugar))
+            if (tav == 0 && kor1.sugar == kor2.sugar) Console.WriteLine("A két kör egybeesik!");
+            else if (tav <= kor1.sugar + kor2.sugar && tav >= Math.Abs(kor1.sugar - kor2.sugar))
             { if (tav == kor1.sugar + kor2.sugar || tav == Math.Abs(kor1.sugar - kor2.sugar)) Console.WriteLine("A két kör érinti egymást!"); else Console.WriteLine("A két kör metszi egymást! (Két közös pontjuk van.)"); }
             else Console.WriteLine("Nincs metszéspontja a két körnek!");
             Console.ReadKey();

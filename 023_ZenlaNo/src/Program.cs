@@ -14,14 +14,15 @@ namespace ZenlaNo
             // These are the letters A to F, used for digit values 10 to 15.
             for (char betu = 'A'; betu < 'G'; betu++)
                 ABCD.Add(betu);
-             while (szam != 0)
+            if (szam < 0) { Console.Write("-"); szam = -szam; }
+             do
             { 
             
                 b = szam % a; 
                 mydata.Add(b);
 
                 szam = szam / a; 
-            }
+            } while (szam != 0);
             
             // Remainders are stored least significant digit first, so they are printed in reverse.
             // For example, 10 in base 2 gives 0,1,0,1 and prints 1010.
