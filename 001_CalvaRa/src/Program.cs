@@ -21,7 +21,7 @@ namespace CalvaRa
             nums = Convert.ToInt16(Console.ReadLine());
 
             //Feladat teljesítése
-            if(nums < 3) //1. feladatrész
+            if(nums < 3)
             {
                 Console.WriteLine("Nem megfelelő a szám!");
                 Console.ReadKey();
@@ -32,7 +32,7 @@ namespace CalvaRa
                 fibSor.Add(1);
                 // The two seeded terms already count toward the requested total.
                 nums -= 2;
-                while (nums > 0) //2. feladatrész
+                while (nums > 0)
                 {
                     // a and b hold the last two terms. From 0 and 1 the first pass adds 1, giving
                     // 0, 1, 1. BigInteger keeps terms past the 47th exact, where an int would wrap.
@@ -44,7 +44,7 @@ namespace CalvaRa
                 }
 
 
-                foreach (BigInteger seq in fibSor)  //3. feladatrész
+                foreach (BigInteger seq in fibSor)
                 {
                     // Every term, including the last, is followed by ", ".
                     Console.Write("{0}, ", seq);

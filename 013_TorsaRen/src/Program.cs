@@ -1,5 +1,4 @@
 using System;
-//4.19.6
 
 namespace TorsaRen
 {
