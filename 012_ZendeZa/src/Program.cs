@@ -15,25 +15,25 @@ namespace ZendeZa
         private static void tomb()
         {
             int index = 0, index2 = 0;
-            string[] sor;
+            string[] mezok;
 
-            foreach(string sor1 in fajl)
+            foreach(string sor in fajl)
             {
                 index2++;
-                sor = sor1.Split(' ');
+                mezok = sor.Split(' ');
                 index = 0;
 
-                foreach(string sor3 in sor)
+                foreach(string mezo in mezok)
                 {
                     index++;
 
                     if(index == 1)
                     {
-                        adat[index2 - 1, 0] = sor3;
+                        adat[index2 - 1, 0] = mezo;
                     }
                     else
                     {
-                        adat[index2 - 1, 1] = sor3;
+                        adat[index2 - 1, 1] = mezo;
                         // Resetting makes odd fields the name and even fields the year, so with
                         // extra spaces the last field wins.
                         index = 0;

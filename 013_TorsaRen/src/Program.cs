@@ -23,9 +23,8 @@ namespace TorsaRen
             // Only mo is given an initial value here. Every other quantity is written on each path
             // before it is read, so each branch fills in its own values.
             double a, M, o, alfa, ma, mo=0, V, A;
-            // n is used only as a temporary for the square root in the quadratic of triangle case
-            // 12. It is not the side count of the base; sokszog holds that.
-            double Ta=0, n=0;
+            // gyok holds the square root in the quadratic of triangle case 12.
+            double Ta=0, gyok=0;
                 
             // The intro line says n-sided, but only n=3 and n=4 are handled. Any other value falls
             // through to the final error message.
@@ -249,12 +248,12 @@ namespace TorsaRen
                         break;
                     case 12:
                         // Surface A = a²·√3/4 + 3·a·mo/2. Multiplied by 4, this gives the
-                        // quadratic √3·a² + 2·3·mo·a − 4A = 0. n holds the square root of the
+                        // quadratic √3·a² + 2·3·mo·a − 4A = 0. gyok holds the square root of the
                         // discriminant.
-                        n = Math.Sqrt(Math.Pow(2*sokszog*mo,2)+16*A*Math.Sqrt(3));
+                        gyok = Math.Sqrt(Math.Pow(2*sokszog*mo,2)+16*A*Math.Sqrt(3));
                         // Only the + root is taken, because the other root is negative and cannot
                         // be an edge length.
-                        a = Math.Round((-2*sokszog*mo+n)/(2*Math.Sqrt(3)),2);
+                        a = Math.Round((-2*sokszog*mo+gyok)/(2*Math.Sqrt(3)),2);
                         ma = Math.Round(Math.Sqrt(3)*a/2,2);
                         Ta = Math.Round(Math.Pow(a,2)*Math.Sqrt(3)/4,2);
                         M = Math.Round(Math.Sqrt(Math.Pow(mo,2)-Math.Pow(ma,2)/9),2);

@@ -9,7 +9,7 @@ namespace ZenlaNo
         private static void tizesbol(int szam, int a)
         {
             int b = 0;
-            List<int> mydata = new List<int>();
+            List<int> jegyek = new List<int>();
             List<char> ABCD= new List<char>();
             // These are the letters A to F, used for digit values 10 to 15.
             for (char betu = 'A'; betu < 'G'; betu++)
@@ -19,18 +19,18 @@ namespace ZenlaNo
             { 
             
                 b = szam % a; 
-                mydata.Add(b);
+                jegyek.Add(b);
 
                 szam = szam / a; 
             } while (szam != 0);
             
             // Remainders are stored least significant digit first, so they are printed in reverse.
             // For example, 10 in base 2 gives 0,1,0,1 and prints 1010.
-            for (int i = mydata.Count - 1; i >= 0; i--)
+            for (int i = jegyek.Count - 1; i >= 0; i--)
             { 
                 // A digit value of 10 to 15 selects a letter by its offset from 10, so 11 prints
                 // as B.
-                if (mydata[i] > 9) Console.Write("{0}",ABCD[mydata[i] - 10]); else Console.Write("{0}", mydata[i]); 
+                if (jegyek[i] > 9) Console.Write("{0}",ABCD[jegyek[i] - 10]); else Console.Write("{0}", jegyek[i]); 
             }
            
         }
@@ -62,37 +62,37 @@ namespace ZenlaNo
         }
         static void Main(string[] args)
         {
-            int szam;
+            int valasz;
             int a;
-            int szam2 = 0;
+            int szam = 0;
             Console.WriteLine("A program tetszőleges tízes számrendszerbeli számot vált át kettes és tizenhatos közötti számrendszerbe, illetve kettes és tizenhatos számrendszer közötti számot vált át tizes számrendszerbe!");
             Console.WriteLine("Add meg mit szeretnél:");
             Console.WriteLine("1:Tízes számrendszerből átváltani.     2: Tízes számrendszerbe váltani.");
-            szam = Convert.ToInt16(Console.ReadLine());
+            valasz = Convert.ToInt16(Console.ReadLine());
 
-            if (szam == 1)
+            if (valasz == 1)
             {
                 Console.WriteLine("Add meg a számot, amit át szeretnél váltani!");
-                szam2= Convert.ToInt32(Console.ReadLine());
+                szam= Convert.ToInt32(Console.ReadLine());
                 Console.WriteLine("Hányas számrendszerbe szeretnél váltani?( [2;16] intervallumból adj meg számot!)");
                 a = Convert.ToInt16(Console.ReadLine());
                 // Limiting the base to 2..16 keeps every remainder at most 15, which is within the
                 // letter list.
                 if ((a > 16) || (a < 2)) Console.WriteLine("A megadott érték nem jó! Próbálkozz újra!");
-                else tizesbol(szam2, a);
+                else tizesbol(szam, a);
             }
             // A menu choice other than 1 or 2 runs neither branch and goes straight to the final
             // key wait.
-            if (szam == 2)
+            if (valasz == 2)
             {
                 Console.WriteLine("Hányas számrendszerből szeretnél váltani?( [2;16] intervallumból adj meg számot!)");
                 a = Convert.ToInt16(Console.ReadLine());
                 if ((a < 2) || (a > 16)) Console.WriteLine("A megadott érték nem jó! Próbálkozz újra!");
                 else {
                     Console.WriteLine("Add meg a számot, amit át szeretnél váltani!");
-                    string szam3;
-                    szam3 = Console.ReadLine();
-                    tizesbe(szam3, a);
+                    string szamSzoveg;
+                    szamSzoveg = Console.ReadLine();
+                    tizesbe(szamSzoveg, a);
                 }
             }
 
