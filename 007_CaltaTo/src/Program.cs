@@ -6,7 +6,7 @@ namespace CaltaTo
     {
         static void Main(string[] args)
         {
-            int osszeg = 000;
+            int osszeg = 0;
             int[] tömb = new int[10];
             Random véletlen = new Random();
             Console.WriteLine("A program 10 véletlen szám összegét számítja ki!");

@@ -8,7 +8,6 @@ namespace SelraVex
         {
             long szorzat = 1;//mértani közepes számításhoz változók előkészítése
             double mertani;
-            double mertani2=0;
             int[] tömb = new int[10];
             Random rnd = new Random();
             Console.WriteLine("A program 10 véletlen egész számnak számítja ki a mértani közepét!");

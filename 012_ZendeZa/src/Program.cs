@@ -45,7 +45,6 @@ namespace ZendeZa
         {
             int darab = 0;
             double ossz = 0;
-            string formatum;
 
             tomb();
             
@@ -67,10 +66,9 @@ namespace ZendeZa
                 ossz += double.Parse(adat[i, 1]);
             }
 
-            formatum = string.Format("{0}", "F1");
             // Averaging years first gives the same result as averaging ages: years 1990 and 2000
             // give 2016 - 1995 = 21.0.
-            Console.WriteLine("Az életkorok átlaga: {0}", (2016 - ossz / darab).ToString(formatum));
+            Console.WriteLine("Az életkorok átlaga: {0}", (2016 - ossz / darab).ToString("F1"));
             Console.ReadKey();
         }
     }

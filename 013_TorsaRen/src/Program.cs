@@ -155,7 +155,7 @@ namespace TorsaRen
                     case 5:
                         ma = Math.Round(Math.Sqrt(3) * a / 2,2);
                         Ta = Math.Round(a * ma / 2,2);
-                        mo = Math.Round(2 * (A - Ta) / (3 * a),2);
+                        mo = Math.Round(2 * (A - Ta) / (sokszog * a),2);
                         M = Math.Round(Math.Sqrt(Math.Pow(mo,2)-Math.Pow(ma,2)/9),2);
                         o = Math.Round(Math.Sqrt(Math.Pow(a,2)/4+Math.Pow(mo,2)),2);
                         alfa = Math.Round(180*Math.Atan(3*M/ma)/Math.PI,2);

@@ -14,7 +14,6 @@ namespace VelnoNia
         static List<int> osztok(int a)
         {
             List<int> lista = new List<int>();
-            int oszto = 0;
             a = Math.Abs(a);
             lista.Add(1);
             for (int i = 2; i < a / 2 + 1; i++)
